@@ -1,8 +1,7 @@
-using System = global::System;
-
 #pragma warning disable 1591
 
 namespace ProductApi.Client {
+    using System = global::System;
 
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]

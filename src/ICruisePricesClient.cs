@@ -1,7 +1,7 @@
-using System = global::System;
-
 namespace ProductApi.Client
 {
+    using System = global::System;
+
     /// <summary>Доступные ресурсы API для получения цен круизов</summary>
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public interface ICruisePricesClient : IProductApiClient
