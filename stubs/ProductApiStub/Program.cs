@@ -79,7 +79,30 @@ class Store
         {
             return new Answer(500, Text: "Test500: an internal server error, as asked.");
         }
+        if (r == "cruise-offers" && method == "GET")
+        {
+            return Offers(r, route[1..], query);
+        }
         return Resource(r, route[1..], method, query, body);
+    }
+
+    /// <summary>Rule 5: an offer made from each cruise price.</summary>
+    Answer Offers(string key, string[] rest, IQueryCollection query)
+    {
+        var offers = Items("cruise-prices").Values.Select(p => new JsonObject
+        {
+            ["offerId"] = Field(p, "id").ToJsonString(),
+            ["cruiseId"] = Field(p, "cruiseId")?.DeepClone(),
+            ["dateFrom"] = Field(p, "dateFrom")?.DeepClone(),
+            ["dateTo"] = Field(p, "dateTo")?.DeepClone(),
+            ["sellPrice"] = Field(p, "sellPrice")?.DeepClone(),
+        }).ToList();
+        if (rest.Length == 0)
+        {
+            return List(key, offers, query);
+        }
+        var offer = rest.Length == 1 ? offers.FirstOrDefault(o => Text(o["offerId"]) == rest[0]) : null;
+        return offer == null ? new Answer(404) : new Answer(200, Data(offer));
     }
 
     /// <summary>Rules 1 to 4 of API.md on the resource stored under key.</summary>
@@ -114,7 +137,7 @@ class Store
                     "GET" => new Answer(200, Data(item)),
                     "PUT" => Change(key, item, () => Merge(item, body.AsObject())),
                     "PATCH" => Change(key, item, () => Patch(item, body.AsArray())),
-                    "DELETE" => new Answer(items.Remove(id) ? 200 : 404),
+                    "DELETE" => new Answer(items.Remove(id) ? 200 : 404, IdAnswer(key, id)),
                     _ => new Answer(405),
                 };
             default:
@@ -186,6 +209,7 @@ class Store
         {
             "product-features" => Data(new JsonObject { ["items"] = page, ["totalCount"] = found.Count }),
             "cruise-prices" => Data(page),
+            "cruise-offers" => Data(new JsonObject { ["offers"] = page, ["totalCount"] = found.Count }),
             _ => new JsonObject { ["data"] = page, ["pageNumber"] = pageNumber, ["pageSize"] = pageSize, ["totalCount"] = found.Count },
         };
         return new Answer(200, json, List: true);
