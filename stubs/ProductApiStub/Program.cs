@@ -33,6 +33,12 @@ class Store
 
     readonly Dictionary<string, SortedDictionary<long, JsonObject>> resources = new();
     readonly Dictionary<string, long> lastIds = new();
+    readonly List<JsonObject> history = new();
+
+    static readonly Dictionary<string, string> EntityTypes = new()
+    {
+        ["product-features"] = "ProductFeature", ["tours"] = "Tour", ["upgrades"] = "Upgrade", ["packages"] = "Package",
+    };
 
     public async Task HandleAsync(HttpContext context)
     {
@@ -79,30 +85,88 @@ class Store
         {
             return new Answer(500, Text: "Test500: an internal server error, as asked.");
         }
-        if (r == "cruise-offers" && method == "GET")
+        if (r is "cruise-offers" or "package-offers" && method == "GET")
         {
             return Offers(r, route[1..], query);
+        }
+        if (r == "url-slug-history")
+        {
+            return History(route[1..], method, query);
+        }
+        if (r == "product-itineraries" && route.Length > 2 && route[2] == "items")
+        {
+            return ItineraryItems(route[1], route[3..], method, query, body);
         }
         return Resource(r, route[1..], method, query, body);
     }
 
-    /// <summary>Rule 5: an offer made from each cruise price.</summary>
+    /// <summary>Rule 5: an offer made from each cruise price, or from each product price of type Package.</summary>
     Answer Offers(string key, string[] rest, IQueryCollection query)
     {
-        var offers = Items("cruise-prices").Values.Select(p => new JsonObject
-        {
-            ["offerId"] = Field(p, "id").ToJsonString(),
-            ["cruiseId"] = Field(p, "cruiseId")?.DeepClone(),
-            ["dateFrom"] = Field(p, "dateFrom")?.DeepClone(),
-            ["dateTo"] = Field(p, "dateTo")?.DeepClone(),
-            ["sellPrice"] = Field(p, "sellPrice")?.DeepClone(),
-        }).ToList();
+        var cruise = key == "cruise-offers";
+        var offers = Items(cruise ? "cruise-prices" : "product-prices").Values
+            .Where(p => cruise || Text(Field(p, "type")) == "Package")
+            .Select(p => new JsonObject
+            {
+                ["offerId"] = Field(p, "id").ToJsonString(),
+                [cruise ? "cruiseId" : "packageId"] = Field(p, cruise ? "cruiseId" : "productId")?.DeepClone(),
+                ["dateFrom"] = Field(p, "dateFrom")?.DeepClone(),
+                ["dateTo"] = Field(p, "dateTo")?.DeepClone(),
+                ["sellPrice"] = Field(p, "sellPrice")?.DeepClone(),
+            }).ToList();
+        JsonObject offer = null;
         if (rest.Length == 0)
         {
             return List(key, offers, query);
         }
-        var offer = rest.Length == 1 ? offers.FirstOrDefault(o => Text(o["offerId"]) == rest[0]) : null;
+        if (rest.Length == 1)
+        {
+            offer = offers.FirstOrDefault(o => Text(o["offerId"]) == rest[0]);
+        }
+        else if (!cruise && rest.Length == 3 && rest[0] == "url-slug")
+        {
+            var active = Items("packages").Values.Where(p => Field(p, "isActive")?.ToJsonString() == "true" || query["includeInactive"] == "true");
+            var package = BySlug(active, rest[1], rest[2]);
+            offer = offers.FirstOrDefault(o => package != null && Text(o["packageId"]) == Text(Field(package, "id")));
+        }
         return offer == null ? new Answer(404) : new Answer(200, Data(offer));
+    }
+
+    /// <summary>Rule 6: the items of an itinerary, stored under their own key.</summary>
+    Answer ItineraryItems(string itinerary, string[] rest, string method, IQueryCollection query, JsonNode body)
+    {
+        if (!long.TryParse(itinerary, out var itineraryId) || !Items("product-itineraries").ContainsKey(itineraryId))
+        {
+            return new Answer(404, Text: $"product-itineraries/{itinerary} not found.");
+        }
+        var key = $"product-itineraries/{itineraryId}/items";
+        if (rest.Length == 0 && method is "PUT" or "DELETE")
+        {
+            Items(key).Clear();
+            foreach (var item in method == "PUT" ? body.AsArray() : new JsonArray())
+            {
+                item["itineraryId"] = itineraryId;
+                Resource(key, rest, "POST", query, item);
+            }
+            return List(key, Items(key).Values, query);
+        }
+        if (method == "POST")
+        {
+            body["itineraryId"] = itineraryId;
+        }
+        return Resource(key, rest, method, query, body);
+    }
+
+    /// <summary>Rule 7: the old URL slugs of an entity type.</summary>
+    Answer History(string[] rest, string method, IQueryCollection query)
+    {
+        var records = history.Where(h => rest.Length > 0 && string.Equals(Text(h["entityType"]), rest[0], IgnoreCase)).ToList();
+        return (rest.Length, method) switch
+        {
+            (1, "GET") => List("url-slug-history", records, query),
+            (2, "DELETE") => new Answer(history.RemoveAll(h => records.Contains(h) && Text(h["id"]) == rest[1]) > 0 ? 200 : 404),
+            _ => new Answer(404),
+        };
     }
 
     /// <summary>Rules 1 to 4 of API.md on the resource stored under key.</summary>
@@ -125,7 +189,7 @@ class Store
             case (0, "GET"):
                 return List(key, items.Values, query);
             case (3, "GET") when rest[0] == "url-slug":
-                var found = items.Values.FirstOrDefault(i => Field(i, "brandId")?.ToJsonString() == rest[1] && string.Equals(Text(Field(i, "urlSlug")), rest[2], IgnoreCase));
+                var found = BySlug(items.Values, rest[1], rest[2]);
                 return found == null ? new Answer(404) : new Answer(200, Data(found));
             case (1, _):
                 if (!long.TryParse(rest[0], out id) || !items.TryGetValue(id, out item) || !Filter(new[] { item }, query).Any())
@@ -154,11 +218,23 @@ class Store
         return items;
     }
 
-    /// <summary>PUT and PATCH: change the item, or answer 400 when change says no.</summary>
+    static JsonObject BySlug(IEnumerable<JsonObject> items, string brandId, string urlSlug) =>
+        items.FirstOrDefault(i => Field(i, "brandId")?.ToJsonString() == brandId && string.Equals(Text(Field(i, "urlSlug")), urlSlug, IgnoreCase));
+
+    /// <summary>PUT and PATCH: change the item, keeping its old URL slug (rule 7), or answer 400 when change says no.</summary>
     Answer Change(string key, JsonObject item, Func<bool> change)
     {
         var id = (long)Number(Field(item, "id"));
-        return change() ? new Answer(200, IdAnswer(key, id)) : new Answer(400, Text: "Only add, replace and remove are known.");
+        var slug = Text(Field(item, "urlSlug"));
+        if (!change())
+        {
+            return new Answer(400, Text: "Only add, replace and remove are known.");
+        }
+        if (EntityTypes.TryGetValue(key, out var entityType) && slug != null && slug != Text(Field(item, "urlSlug")))
+        {
+            history.Add(new JsonObject { ["id"] = id, ["entityType"] = entityType, ["brandId"] = Field(item, "brandId")?.DeepClone(), ["urlSlug"] = slug });
+        }
+        return new Answer(200, IdAnswer(key, id));
     }
 
     static bool Merge(JsonObject item, JsonObject body)
@@ -208,8 +284,8 @@ class Store
         JsonNode json = key switch
         {
             "product-features" => Data(new JsonObject { ["items"] = page, ["totalCount"] = found.Count }),
-            "cruise-prices" => Data(page),
-            "cruise-offers" => Data(new JsonObject { ["offers"] = page, ["totalCount"] = found.Count }),
+            "cruise-offers" or "package-offers" => Data(new JsonObject { ["offers"] = page, ["totalCount"] = found.Count }),
+            _ when key == "cruise-prices" || key.EndsWith("/items") => Data(page),
             _ => new JsonObject { ["data"] = page, ["pageNumber"] = pageNumber, ["pageSize"] = pageSize, ["totalCount"] = found.Count },
         };
         return new Answer(200, json, List: true);
