@@ -18,6 +18,8 @@ namespace ProductApi.Client
             var client = new HttpClient() { BaseAddress = new Uri(baseUrl) };
 
             var clientTypeImplementingTypePair = GetClientTypes();
+            // Every client takes IOptions<ProductApiClientConfig>, so options are registered here.
+            builder.AddOptions();
 
             foreach (var (clientType, implType) in clientTypeImplementingTypePair)
             {
@@ -40,6 +42,7 @@ namespace ProductApi.Client
             }
 
             var clientTypeImplementingTypePair = GetClientTypes();
+            builder.AddOptions();
 
             foreach (var (clientType, implType) in clientTypeImplementingTypePair)
             {
