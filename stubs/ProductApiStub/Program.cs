@@ -114,11 +114,11 @@ class Store
                 ["dateTo"] = Field(p, "dateTo")?.DeepClone(),
                 ["sellPrice"] = Field(p, "sellPrice")?.DeepClone(),
             }).ToList();
-        JsonObject offer = null;
         if (rest.Length == 0)
         {
             return List(key, offers, query);
         }
+        JsonObject offer = null;
         if (rest.Length == 1)
         {
             offer = offers.FirstOrDefault(o => Text(o["offerId"]) == rest[0]);
