@@ -196,12 +196,16 @@ class Store
                 {
                     return new Answer(404, Text: $"{key}/{rest[0]} not found.");
                 }
+                if (method == "DELETE")
+                {
+                    items.Remove(id);
+                }
                 return method switch
                 {
                     "GET" => new Answer(200, Data(item)),
                     "PUT" => Change(key, item, () => Merge(item, body.AsObject())),
                     "PATCH" => Change(key, item, () => Patch(item, body.AsArray())),
-                    "DELETE" => new Answer(items.Remove(id) ? 200 : 404, IdAnswer(key, id)),
+                    "DELETE" => new Answer(200, IdAnswer(key, id)),
                     _ => new Answer(405),
                 };
             default:
