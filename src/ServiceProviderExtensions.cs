@@ -53,8 +53,13 @@ namespace ProductApi.Client
                     if (options.HttpClientFactory != null)
                     {
                         var httpClient = options.HttpClientFactory(sp);
-                        // BaseAddress is overwritten on every client the factory returns.
-                        httpClient.BaseAddress = options.BaseAddress;
+                        // BaseAddress is set on every client the factory returns, unless it is already the
+                        // options' one: a client that has sent a request refuses any set, so a shared client
+                        // is set only once.
+                        if (httpClient.BaseAddress != options.BaseAddress)
+                        {
+                            httpClient.BaseAddress = options.BaseAddress;
+                        }
                         return ActivatorUtilities.CreateInstance(sp, implType, httpClient);
                     }
                     else if (fallbackClient != null)

@@ -54,6 +54,18 @@ namespace ProductApi.Client.Tests
         }
 
         [Fact]
+        public async Task AFactoryThatHandsOutOneSharedHttpClientServesEveryScope()
+        {
+            var shared = new HttpClient();
+            var provider = Provider(s => s.AddProductApiClient(new ProductApiClientOptions(_stub.Url) { HttpClientFactory = _ => shared }));
+            for (var round = 0; round < 2; round++)
+            {
+                using var scope = provider.CreateScope();
+                Assert.Equal(500, (await Assert.ThrowsAsync<DevTest500FailedException>(() => scope.ServiceProvider.GetRequiredService<IDevClient>().Test500Async())).StatusCode);
+            }
+        }
+
+        [Fact]
         public async Task TheConfigHeadersGoOnEveryCallAndNoneWhenTheSettingsAreNull()
         {
             var sent = new List<Dictionary<string, string>>();
