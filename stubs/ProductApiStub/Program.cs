@@ -281,7 +281,7 @@ class Store
             var name = descending ? sort[..^4] : sort.EndsWith("Asc", IgnoreCase) ? sort[..^3] : sort;
             sorted = descending ? sorted.ThenByDescending(i => Field(i, name), Order) : sorted.ThenBy(i => Field(i, name), Order);
         }
-        var found = sorted.ToList();
+        var found = sorted.ThenBy(i => Field(i, "id"), Order).ToList();
         var pageNumber = int.TryParse(query["pageNumber"], out var n) ? n : 1;
         var pageSize = int.TryParse(query["pageSize"], out var s) ? s : 20;
         var page = new JsonArray(found.Skip((pageNumber - 1) * pageSize).Take(pageSize).Select(i => i.DeepClone()).ToArray());
@@ -312,7 +312,7 @@ class Store
     };
 
     static readonly Comparer<JsonNode> Order = Comparer<JsonNode>.Create((a, b) =>
-        Number(a) is decimal x && Number(b) is decimal y ? x.CompareTo(y) : string.Compare(a?.ToJsonString(), b?.ToJsonString(), IgnoreCase));
+        Number(a) is decimal x && Number(b) is decimal y ? x.CompareTo(y) : string.Compare(Text(a), Text(b), IgnoreCase));
 
     static JsonObject IdAnswer(string key, long id) =>
         Data(key == "cruise-variants" ? new JsonObject { ["ids"] = new JsonArray(id) } : new JsonObject { ["id"] = id });

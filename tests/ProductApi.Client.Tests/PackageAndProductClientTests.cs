@@ -115,14 +115,17 @@ namespace ProductApi.Client.Tests
             var history = _stub.Client<IUrlSlugHistoryClient>();
             var first = (await client.AddTourAsync(new TourForCreationDto { BrandId = 9, Name = "Old town walk", UrlSlug = "old-town" })).Data.Id;
             var second = (await client.AddTourAsync(new TourForCreationDto { BrandId = 9, Name = "Boat trip", UrlSlug = "boat" })).Data.Id;
+            var third = (await client.AddTourAsync(new TourForCreationDto { BrandId = 9, Name = "B&B walk", UrlSlug = "b-and-b" })).Data.Id;
             Assert.Equal(new[] { second }, (await client.GetToursAsync(9, name: "boat")).Data.Select(t => t.Id));
+            Assert.Equal(new[] { third, second, first }, (await client.GetToursAsync(9, sort: TourSortOrder.NameAsc)).Data.Select(t => t.Id));
+            await client.UpdateTourAsync(second, new TourForUpdateDto { BrandId = 9, Name = "Boat trip", UrlSlug = "boat-trip" });
             await client.UpdateTourAsync(first, new TourForUpdateDto { BrandId = 9, Name = "Old town walk", UrlSlug = "old-town-walk" });
             Assert.Equal("old-town-walk", (await client.GetTourAsync(first)).Data.UrlSlug);
 
-            var kept = (await history.GetHistoricalUrlSlugsAsync("Tour", brandId: 9)).Data.Single();
-            Assert.Equal((first, "Tour", "old-town"), (kept.Id, kept.EntityType, kept.UrlSlug));
+            var kept = (await history.GetHistoricalUrlSlugsAsync("Tour", brandId: 9)).Data;
+            Assert.Equal(new[] { (first, "Tour", "old-town"), (second, "Tour", "boat") }, kept.Select(k => (k.Id, k.EntityType, k.UrlSlug)));
             await history.DeleteHistoricalUrlSlugAsync("Tour", first);
-            Assert.Empty((await history.GetHistoricalUrlSlugsAsync("Tour", brandId: 9)).Data);
+            Assert.Equal(new[] { second }, (await history.GetHistoricalUrlSlugsAsync("Tour", brandId: 9)).Data.Select(k => k.Id));
 
             await client.DeleteTourAsync(second);
             await Assert.ThrowsAsync<ApiException>(() => client.GetTourAsync(second));
