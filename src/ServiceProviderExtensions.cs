@@ -17,11 +17,10 @@ namespace ProductApi.Client
             // whatever the lifetime.
             var client = new HttpClient() { BaseAddress = new Uri(baseUrl) };
 
-            var clientTypeImplementingTypePair = GetClientTypes();
             // Every client takes IOptions<ProductApiClientConfig>, so options are registered here.
             builder.AddOptions();
 
-            foreach (var (clientType, implType) in clientTypeImplementingTypePair)
+            foreach (var (clientType, implType) in GetClientTypes())
             {
                 // The client is passed as an explicit constructor argument. The remaining
                 // constructor arguments come from the container.
@@ -41,10 +40,9 @@ namespace ProductApi.Client
                 fallbackClient = new HttpClient() { BaseAddress = options.BaseAddress };
             }
 
-            var clientTypeImplementingTypePair = GetClientTypes();
             builder.AddOptions();
 
-            foreach (var (clientType, implType) in clientTypeImplementingTypePair)
+            foreach (var (clientType, implType) in GetClientTypes())
             {
                 builder.Add(new ServiceDescriptor(clientType, sp =>
                 {
